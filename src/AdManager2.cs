@@ -39,6 +39,7 @@ public class AdManager2 : MonoBehaviour
         interstitialAd = new InterstitialAd(InterstitialAdId);
         request = new AdRequest.Builder().Build();
         interstitialAd.LoadAd(request);
+        interstitialAd.OnAdClosed += Interstitial_onAdClosed;
 
 
         // The rewarded video object is the SDK's shared instance, so the reward handler is

@@ -1,51 +1,51 @@
 // Stand-in for Google Mobile Ads: a loaded ad plays to its end when shown.
 using System;
-namespace GoogleMobileAds.Api
+namespace GoogleMobileAds.Api;
+public class AdRequest
 {
-    public class AdRequest
+    public class Builder
     {
-        public class Builder
+        public AdRequest Build()
         {
-            public AdRequest Build()
-            {
-                return new AdRequest();
-            }
+            return new AdRequest();
         }
     }
-    public class Reward
+}
+public class Reward
+{
+}
+public class InterstitialAd
+{
+    private bool loaded;
+    public event EventHandler<EventArgs> OnAdClosed;
+    public InterstitialAd(string adUnitId = null)
     {
     }
-    public class InterstitialAd
+    public void LoadAd(AdRequest request)
     {
-        private bool loaded;
-        public InterstitialAd(string adUnitId = null)
-        {
-        }
-        public void LoadAd(AdRequest request)
-        {
-            loaded = true;
-        }
-        public bool IsLoaded()
-        {
-            return loaded;
-        }
-        public virtual void Show()
-        {
-            loaded = false;
-        }
+        loaded = true;
     }
-    public class RewardBasedVideoAd : InterstitialAd
+    public bool IsLoaded()
     {
-        public static RewardBasedVideoAd Instance { get; } = new RewardBasedVideoAd();
-        public event EventHandler<Reward> OnAdRewarded;
-        public void LoadAd(AdRequest request, string adUnitId)
-        {
-            LoadAd(request);
-        }
-        public override void Show()
-        {
-            base.Show();
-            OnAdRewarded?.Invoke(this, new Reward());
-        }
+        return loaded;
+    }
+    public virtual void Show()
+    {
+        loaded = false;
+        OnAdClosed?.Invoke(this, EventArgs.Empty);
+    }
+}
+public class RewardBasedVideoAd : InterstitialAd
+{
+    public static RewardBasedVideoAd Instance { get; } = new RewardBasedVideoAd();
+    public event EventHandler<Reward> OnAdRewarded;
+    public void LoadAd(AdRequest request, string adUnitId)
+    {
+        LoadAd(request);
+    }
+    public override void Show()
+    {
+        base.Show();
+        OnAdRewarded?.Invoke(this, new Reward());
     }
 }

@@ -1,7 +1,5 @@
 // Stand-in for Unity Ads, named by AdManager2 and unused.
-namespace UnityEngine.Advertisements
+namespace UnityEngine.Advertisements;
+public static class Advertisement
 {
-    public static class Advertisement
-    {
-    }
 }

@@ -8,11 +8,14 @@ public class Tests
         return new GameObject().AddComponent<AdManager2>();
     }
     [Fact]
-    public void InterstitialIsShown()
+    public void InterstitialIsShownAndClosed()
     {
         AdManager2 manager = NewAdManager();
         manager.ShowInterstitial();
-        Assert.True(manager.InterstitialLoaded);
+        manager.IntersititialClosed = false;
+        manager.ShowInterstitial();
+        Assert.True(manager.IntersititialClosed);
+        Assert.False(manager.InterstitialLoaded);
     }
     [Fact]
     public void RewardedVideoRewardsOnce()
