@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 public static class Host
 {
-    private static readonly List<GameObject> objects = new List<GameObject>();
+    private static List<GameObject> objects = new();
     public static void Main()
     {
         LoadScene();
@@ -28,7 +28,7 @@ public static class Host
     }
     private static void Spawn<T>() where T : MonoBehaviour, new()
     {
-        GameObject gameObject = new GameObject();
+        GameObject gameObject = new();
         gameObject.AddComponent<T>();
         gameObject.SendMessage("Start");
         objects.Add(gameObject);

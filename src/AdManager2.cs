@@ -32,7 +32,10 @@ public class AdManager2 : MonoBehaviour
             Instance = this;
 
         else
+        {
             Destroy(gameObject);
+            return;
+        }
         DontDestroyOnLoad(gameObject);
 
 
@@ -48,6 +51,7 @@ public class AdManager2 : MonoBehaviour
         request2 = new AdRequest.Builder().Build();
         rewardBasedVideo.LoadAd(request2, RewardVideoAdId);
         rewardBasedVideo.OnAdRewarded += HandleRewardBasedVideoRewarded;
+        rewardBasedVideo.OnAdClosed += HandleRewardBasedVideoClosed;
 
 
 
@@ -69,7 +73,7 @@ public class AdManager2 : MonoBehaviour
     }
     public void HandleRewardBasedVideoClosed(object sender, EventArgs args)
     {
-
+        rewardBasedVideo.LoadAd(request2, RewardVideoAdId);
     }
 
 
@@ -96,6 +100,8 @@ public class AdManager2 : MonoBehaviour
 
             print("Interstitial Loaded and Showed");
             // The next load starts right after Show, so a later call can find an ad ready.
+            interstitialAd = new InterstitialAd(InterstitialAdId);
+            interstitialAd.OnAdClosed += Interstitial_onAdClosed;
             request = new AdRequest.Builder().Build();
             interstitialAd.LoadAd(request);
 

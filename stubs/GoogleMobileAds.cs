@@ -1,4 +1,4 @@
-// Stand-in for Google Mobile Ads: a loaded ad plays to its end when shown.
+// Stand-in for Google Mobile Ads: a loaded ad plays to its end when shown; an InterstitialAd shows once.
 using System;
 namespace GoogleMobileAds.Api;
 public class AdRequest
@@ -7,7 +7,7 @@ public class AdRequest
     {
         public AdRequest Build()
         {
-            return new AdRequest();
+            return new();
         }
     }
 }
@@ -16,14 +16,14 @@ public class Reward
 }
 public class InterstitialAd
 {
-    private bool loaded;
+    protected bool loaded, shown;
     public event EventHandler<EventArgs> OnAdClosed;
     public InterstitialAd(string adUnitId = null)
     {
     }
     public void LoadAd(AdRequest request)
     {
-        loaded = true;
+        loaded = !shown;
     }
     public bool IsLoaded()
     {
@@ -32,20 +32,21 @@ public class InterstitialAd
     public virtual void Show()
     {
         loaded = false;
+        shown = true;
         OnAdClosed?.Invoke(this, EventArgs.Empty);
     }
 }
 public class RewardBasedVideoAd : InterstitialAd
 {
-    public static RewardBasedVideoAd Instance { get; } = new RewardBasedVideoAd();
+    public static RewardBasedVideoAd Instance { get; } = new();
     public event EventHandler<Reward> OnAdRewarded;
     public void LoadAd(AdRequest request, string adUnitId)
     {
-        LoadAd(request);
+        loaded = true;
     }
     public override void Show()
     {
-        base.Show();
         OnAdRewarded?.Invoke(this, new Reward());
+        base.Show();
     }
 }

@@ -4,7 +4,7 @@ public class OneSignal
 {
     public enum OSInFocusDisplayOption
     {
-        None, InAppAlert, Notification
+        None, Notification
     }
     public static OSInFocusDisplayOption inFocusDisplayType;
     public static Builder StartInit(string appId, string googleProjectNumber)

@@ -1,4 +1,4 @@
-// Stand-in for Unity Ads, named by AdManager2 and unused.
+// Stand-in for Unity Ads; nothing uses it.
 namespace UnityEngine.Advertisements;
 public static class Advertisement
 {

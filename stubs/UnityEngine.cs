@@ -24,7 +24,7 @@ public class GameObject : Object
     public void SendMessage(string methodName)
     {
         if (!destroyed)
-            component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(component, null);
+            component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(component, null);
     }
 }
 public class MonoBehaviour : Object

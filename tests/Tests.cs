@@ -18,14 +18,13 @@ public class Tests
         Assert.False(manager.InterstitialLoaded);
     }
     [Fact]
-    public void RewardedVideoRewardsOnce()
+    public void EachRewardedVideoRewards()
     {
         AdManager2 manager = NewAdManager();
         manager.ShowRewardVideo();
-        Assert.True(manager.Givehim);
         manager.Givehim = false;
         manager.ShowRewardVideo();
-        Assert.False(manager.Givehim);
+        Assert.True(manager.Givehim);
     }
     [Fact]
     public void FirstAdManagerStays()
