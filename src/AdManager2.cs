@@ -59,7 +59,7 @@ public class AdManager2 : MonoBehaviour
     }
     void Update()
     {
-        if (Givehim == true)
+        if (Givehim)
         {
             print("player is rewarded");
         }
