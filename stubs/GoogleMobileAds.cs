@@ -17,7 +17,7 @@ public class Reward
 public class InterstitialAd
 {
     protected bool loaded, shown;
-    public event EventHandler<EventArgs> OnAdClosed;
+    public event EventHandler OnAdClosed;
     public InterstitialAd(string adUnitId = null)
     {
     }
