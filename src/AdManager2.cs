@@ -23,7 +23,7 @@ public class AdManager2 : MonoBehaviour
     private InterstitialAd interstitialAd;
     private RewardBasedVideoAd rewardBasedVideo;
     private AdRequest request;
-    private AdRequest request2;
+    private AdRequest videoRequest;
 
     void Awake()
     {
@@ -48,8 +48,8 @@ public class AdManager2 : MonoBehaviour
         // The rewarded video object is the SDK's shared instance, so the reward handler is
         // attached to that shared object.
         rewardBasedVideo = RewardBasedVideoAd.Instance;
-        request2 = new AdRequest.Builder().Build();
-        rewardBasedVideo.LoadAd(request2, RewardVideoAdId);
+        videoRequest = new AdRequest.Builder().Build();
+        rewardBasedVideo.LoadAd(videoRequest, RewardVideoAdId);
         rewardBasedVideo.OnAdRewarded += HandleRewardBasedVideoRewarded;
         rewardBasedVideo.OnAdClosed += HandleRewardBasedVideoClosed;
 
@@ -73,7 +73,7 @@ public class AdManager2 : MonoBehaviour
     }
     public void HandleRewardBasedVideoClosed(object sender, EventArgs args)
     {
-        rewardBasedVideo.LoadAd(request2, RewardVideoAdId);
+        rewardBasedVideo.LoadAd(videoRequest, RewardVideoAdId);
     }
 
 
